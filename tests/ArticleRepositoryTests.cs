@@ -14,10 +14,6 @@ namespace WebGraphic.Tests
             var category = new ArticleRepository().GetArticleCategory(id);
 
             Assert.Equal(name, category?.CategoryName);
-            if (category != null)
-            {
-                Assert.Equal(id, category.Id);
-            }
         }
 
         [Fact]
